@@ -1,0 +1,1 @@
+<%@ Application Inherits="_128024_Read_Epub_File.Global" %>
