@@ -31,9 +31,11 @@ namespace _128024_Read_Epub_File
                 {
                     // Image.FromStream needs its stream open while the image is used, so the
                     // conversion stays inside this using block.
-                    System.Drawing.Image coverImage = System.Drawing.Image.FromStream(coverImageStream);
-                    byte[] bytes = (byte[])new ImageConverter().ConvertTo(coverImage, typeof(byte[]));
-                    imgCover.ImageUrl = string.Format("data:image/jpg;base64,{0}", Convert.ToBase64String(bytes));
+                    using (System.Drawing.Image coverImage = System.Drawing.Image.FromStream(coverImageStream))
+                    {
+                        byte[] bytes = (byte[])new ImageConverter().ConvertTo(coverImage, typeof(byte[]));
+                        imgCover.ImageUrl = string.Format("data:image/jpg;base64,{0}", Convert.ToBase64String(bytes));
+                    }
                 }
             }
         }
