@@ -17,11 +17,9 @@ namespace _128024_Read_Epub_File
             // The path is fixed under the site root, and the whole book is read on every click.
             EpubBook book = EpubReader.ReadBook(Server.MapPath("~/Files/Test.epub"));
 
-            string title = book.Title;
-            lblTitle.Text = title;
+            lblTitle.Text = book.Title;
 
-            string author = book.Author;
-            lblAuthor.Text = author;
+            lblAuthor.Text = book.Author;
 
             byte[] coverImageContent = book.CoverImage;
             // When the book has no cover, the image control keeps its current URL.
